@@ -17,6 +17,12 @@ namespace ShoppingList.Utils
     /// </summary>
     class ExportUtils
     {
+        static ExportUtils()
+        {
+            // PDFsharp finds no fonts outside Windows; this resolver falls back on those it ships.
+            PdfSharp.Fonts.GlobalFontSettings.FallbackFontResolver = new PdfSharp.Snippets.Font.FailsafeFontResolver();
+        }
+
         /// <summary>
         /// The file name carries the time to the second, so two exports of the same list within one
         /// second get the same name.
@@ -69,14 +75,15 @@ namespace ShoppingList.Utils
             document.Info.Comment = "ShopList was developed by Alex Martin (shoplist.example)";
             document.Info.Keywords = "shoppingList";
 
-            document.DefaultPageSetup.LeftMargin = (Unit)"1cm";
-            document.DefaultPageSetup.RightMargin = (Unit)"1cm";
-            document.DefaultPageSetup.TopMargin = (Unit)"2cm";
-            document.DefaultPageSetup.BottomMargin = (Unit)"2cm";
-
             DefineStyles(document);
 
             DefineContentSection(document, header);
+
+            // MigraDoc 6 refuses changes to DefaultPageSetup: the margins go on the section.
+            document.LastSection.PageSetup.LeftMargin = (Unit)"1cm";
+            document.LastSection.PageSetup.RightMargin = (Unit)"1cm";
+            document.LastSection.PageSetup.TopMargin = (Unit)"2cm";
+            document.LastSection.PageSetup.BottomMargin = (Unit)"2cm";
 
             return document;
         }
@@ -97,8 +104,16 @@ namespace ShoppingList.Utils
                 RtfDocumentRenderer rtfRenderer = new RtfDocumentRenderer();
                 rtfRenderer.Render(document, fileName, null);
             }
-            // Opens the file with the program Windows associates with .pdf or .rtf.
-            Process.Start(fileName);
+            // Opens the file with the program Windows associates with .pdf or .rtf; elsewhere
+            // with the desktop's opener, xdg-open.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + fileName + "\"");
+            }
+            else
+            {
+                Process.Start(fileName);
+            }
         }
 
         private static void DefineStyles(Document document)
@@ -459,9 +474,8 @@ namespace ShoppingList.Utils
             }
 
             // The loop only compares each entry with the one before it, so one ingredient and unit
-            // must be adjacent, and the export relies on the department order. Sorting is by
-            // label_sing but the loop compares ingredient, so adjacency holds only where the two
-            // agree.
+            // must be adjacent, and the export relies on the department order. Groups follow the
+            // sort, by the Ingredient's label_sing, whatever label each line stored.
             List<IngredientQuantity> sorted = converted
                 .OrderBy(x => x.Ingredient.department)
                 .ThenBy(x => x.Ingredient.label_sing)
@@ -472,7 +486,7 @@ namespace ShoppingList.Utils
             {
                 // A group is complete only when the next one starts, so only then is it converted
                 // back and rounded.
-                if (iq.ingredient != previous.ingredient) // NOUVEAU INGREDIENT
+                if (iq.Ingredient.label_sing != previous.Ingredient?.label_sing) // NOUVEAU INGREDIENT
                 {
 
                     if (!string.IsNullOrEmpty(previous.ingredient))// PAS LE PREMIER INGREDIENT
