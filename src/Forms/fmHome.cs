@@ -69,11 +69,13 @@ namespace ShoppingList.Forms
             ItemsSingleton items = ItemsSingleton.Instance;
             string[] ingredientUnits = items.IngredientUnits.OrderBy(u => u).ToArray();
             string[] recipeUnits = items.RecipeUnits.OrderBy(u => u).ToArray();
-            string[] ingredientLabels = SortedIngredients().Select(i => i.label_sing).ToArray();
-            string[] recipeTitles = SortedRecipes().Select(r => r.title).ToArray();
+            List<Ingredient> ingredients = SortedIngredients();
+            List<Recipe> recipes = SortedRecipes();
+            string[] ingredientLabels = ingredients.Select(i => i.label_sing).ToArray();
+            string[] recipeTitles = recipes.Select(r => r.title).ToArray();
 
-            Fill(lbIngredients.Items, SortedIngredients());
-            Fill(lbRecipes.Items, SortedRecipes());
+            Fill(lbIngredients.Items, ingredients);
+            Fill(lbRecipes.Items, recipes);
             Fill(lbShopLists.Items, items.ShopLists.Values.OrderBy(s => s.title));
             Fill(cbDepartment.Items, items.Departments.OrderBy(d => d));
             Fill(cbDefaultUnit.Items, ingredientUnits);

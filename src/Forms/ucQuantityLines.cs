@@ -10,8 +10,6 @@ namespace ShoppingList.Forms
     /// </summary>
     public partial class ucQuantityLines : UserControl
     {
-        private IList _lines;
-
         /// <summary>
         /// Builds the line from a label, a value and a unit; gives null for an unknown label and
         /// throws ArgumentException for a blank one.
@@ -30,12 +28,8 @@ namespace ShoppingList.Forms
 
         public IList Lines
         {
-            get { return _lines; }
-            set
-            {
-                _lines = value;
-                lbLines.DataSource = value;
-            }
+            get { return (IList)lbLines.DataSource; }
+            set { lbLines.DataSource = value; }
         }
 
         public void SetChoices(object[] labels, object[] units)
@@ -69,14 +63,14 @@ namespace ShoppingList.Forms
                 fmHome.ShowWarning("« " + cbLabel.Text + " » est introuvable : enregistrez-le d’abord.");
                 return;
             }
-            _lines.Add(line);
+            Lines.Add(line);
         }
 
         private void btRemove_Click(object sender, EventArgs e)
         {
             if (lbLines.SelectedItem != null)
             {
-                _lines.Remove(lbLines.SelectedItem);
+                Lines.Remove(lbLines.SelectedItem);
             }
         }
     }
