@@ -406,10 +406,10 @@ namespace ShoppingList.Utils
             Table table = null;
             foreach (IngredientQuantity iq in combined)
             {
-                // A new heading and table start whenever the department changes. This gives one
-                // block per aisle only because CombineIngredients returns items sorted by
-                // department.
-                if (iq.Ingredient.department != currentDepartment)
+                // A new heading and table start with the first item and whenever the department
+                // changes, an empty one included. This gives one block per aisle only because
+                // CombineIngredients returns items sorted by department.
+                if (table == null || iq.Ingredient.department != currentDepartment)
                 {
                     // The previous table is added before the next heading is written, so each
                     // table stays under its own heading.

@@ -51,7 +51,11 @@ namespace ShoppingList.Tests
         [Fact]
         public void ShopListExportedAsRtfScalesMergesAndConvertsByDepartment()
         {
-            ExportUtils.ShopListToPDForRTF(SavedShopList("Crepes du dimanche"), false);
+            ShopList shopList = SavedShopList("Crepes du dimanche");
+            // An ingredient saved with no department sorts first.
+            ItemsTests.SaveIngredient("sel", "sels", "", "g", new Quantity(0, ""));
+            shopList.ingredients.Add(new IngredientQuantity { ingredient = "sel", Ingredient = ItemsSingleton.Instance.SearchIngredient("sel"), quantity = new Quantity(10, "g") });
+            ExportUtils.ShopListToPDForRTF(shopList, false);
 
             string rtf = File.ReadAllText(Exports("export_shoplist_crepes_du_dimanche_*.rtf").Single());
             string text = Regex.Replace(Regex.Replace(rtf, @"(\\[a-z]+-?\d*|[{}])+ ?", " "), @"\s+", " ");
@@ -62,6 +66,7 @@ namespace ShoppingList.Tests
             AssertRow(text, "sucres", 60, "g");
             // 2 x 0.5 l, summed in ml and back to l.
             AssertRow(text, "lait", 1, "l");
+            AssertRow(text, "sels", 10, "g");
             // Each row under the heading of its department.
             Assert.True(text.IndexOf("boissons froides") < text.IndexOf("lait"));
             Assert.True(text.IndexOf("lait") < text.IndexOf("boulangerie"));
