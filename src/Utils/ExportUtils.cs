@@ -470,7 +470,7 @@ namespace ShoppingList.Utils
             List<IngredientQuantity> converted = new List<IngredientQuantity>();
             foreach (IngredientQuantity iq in source)
             {
-                converted.Add(ConvertKnwonUnits(iq));
+                converted.Add(ConvertKnownUnits(iq));
             }
 
             // The loop only compares each entry with the one before it, so one ingredient and unit
@@ -512,7 +512,7 @@ namespace ShoppingList.Utils
 
                 else // SOMME BAS LE MÊME INGREDIENT AU MÊME UNITE
                 {
-                    // Sums into the copy from ConvertKnwonUnits, never into the objects in source.
+                    // Sums into the copy from ConvertKnownUnits, never into the objects in source.
                     previous.quantity.value += iq.quantity.value;
                 }
             }
@@ -532,7 +532,7 @@ namespace ShoppingList.Utils
         /// Returns a new object with volumes in ml, kg in g, and spoons in the ingredient's
         /// tablespoon unit when that is known. Other units pass through unchanged.
         /// </summary>
-        private static IngredientQuantity ConvertKnwonUnits(IngredientQuantity ingredientQ)
+        private static IngredientQuantity ConvertKnownUnits(IngredientQuantity ingredientQ)
         {
             IngredientQuantity converted = new IngredientQuantity()
             {
@@ -634,7 +634,7 @@ namespace ShoppingList.Utils
                         q.value = Math.Round(q.value, 1, MidpointRounding.AwayFromZero);
                     break;
 
-                // cl and dl only arrive here through a tablespoon unit, since ConvertKnwonUnits
+                // cl and dl only arrive here through a tablespoon unit, since ConvertKnownUnits
                 // turns cl and dl inputs into ml.
                 case "cl":
                     if (q.value >= 100)
