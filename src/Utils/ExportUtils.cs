@@ -80,10 +80,10 @@ namespace ShoppingList.Utils
             DefineContentSection(document, header);
 
             // MigraDoc 6 refuses changes to DefaultPageSetup: the margins go on the section.
-            document.LastSection.PageSetup.LeftMargin = (Unit)"1cm";
-            document.LastSection.PageSetup.RightMargin = (Unit)"1cm";
-            document.LastSection.PageSetup.TopMargin = (Unit)"2cm";
-            document.LastSection.PageSetup.BottomMargin = (Unit)"2cm";
+            document.LastSection.PageSetup.LeftMargin = "1cm";
+            document.LastSection.PageSetup.RightMargin = "1cm";
+            document.LastSection.PageSetup.TopMargin = "2cm";
+            document.LastSection.PageSetup.BottomMargin = "2cm";
 
             return document;
         }
@@ -250,7 +250,7 @@ namespace ShoppingList.Utils
                 cell.AddParagraph(ingredient.department);
 
                 cell = row.Cells[2];
-                Paragraph paragraphQuantity = cell.AddParagraph(ingredient.default_unit);
+                cell.AddParagraph(ingredient.default_unit);
             }
 
             document.LastSection.Add(table);
